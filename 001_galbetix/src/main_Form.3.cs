@@ -501,7 +501,7 @@ namespace galbetix
                 {
                     mtk_data_ack ack_data = md as mtk_data_ack;
 
-                    if (ack_data.flag == mtk_data_ack.Flag.SUCCEEDED)
+                    if (ack_data.flag == mtk_data_ack.Flag.valid_action_success)
                     {
                         // This matches the acknowledged command by comparing its text with the
                         // query command's command_name. A new query object is built only to read
