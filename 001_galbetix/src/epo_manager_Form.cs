@@ -133,7 +133,7 @@ namespace galbetix
             {
                 // The source type is fixed once per run, when the worker is created; switching the
                 // radio button mid-run does not affect this worker.
-                using (epo_worker w = new epo_worker((this.epo_source_file_radioButton.Checked) ? epo_worker.SourceType.StFile : epo_worker.SourceType.StServer))
+                using (epo_worker w = new epo_worker((this.epo_source_file_radioButton.Checked) ? epo_worker.SourceType.file : epo_worker.SourceType.server))
                 {
                     int last_progress_value = -1;
                     // The loop ends when the worker finishes or Stop/Cancel requests cancellation;

@@ -314,7 +314,7 @@ namespace galbetix
         private void get_easy_button_Click(object sender, EventArgs e)
         {
             // The same command class serves both query and set. The mode argument selects which.
-            mtk_command_easy_enable command = new mtk_command_easy_enable(mtk_command_easy_enable.Mode.QUERY_EASY_MODE);
+            mtk_command_easy_enable command = new mtk_command_easy_enable(mtk_command_easy_enable.Mode.query);
             SendCommand(command.Message);
         }
 
@@ -322,7 +322,7 @@ namespace galbetix
         {
             // Sets EASY on or off from the check box. The reply is handled by the
             // mtk_data_easy_enable branch.
-            mtk_command_easy_enable command = new mtk_command_easy_enable(mtk_command_easy_enable.Mode.SET_EASY_MODE, easy_checkBox.Checked);
+            mtk_command_easy_enable command = new mtk_command_easy_enable(mtk_command_easy_enable.Mode.set, easy_checkBox.Checked);
             SendCommand(command.Message);
         }
 
@@ -409,35 +409,35 @@ namespace galbetix
 
         private void set_data_port_button_Click(object sender, EventArgs e)
         {
-            // With no selection (index -1) or an unknown index, the input port stays UART0. Combo
-            // box indexes 0, 1 and 2 map to UART0, UART1 and FIRST.
-            mtk_command_set_data_port.InPort in_port = mtk_command_set_data_port.InPort.UART0;
+            // With no selection (index -1) or an unknown index, the input port stays none. Combo
+            // box indexes 0, 1 and 2 map to none, rtcm and nmea.
+            mtk_command_set_data_port.InPort in_port = mtk_command_set_data_port.InPort.none;
             if (data_port_in_type_comboBox.SelectedIndex == 0)
             {
-                in_port = mtk_command_set_data_port.InPort.UART0;
+                in_port = mtk_command_set_data_port.InPort.none;
             }
             else if (data_port_in_type_comboBox.SelectedIndex == 1)
             {
-                in_port = mtk_command_set_data_port.InPort.UART1;
+                in_port = mtk_command_set_data_port.InPort.rtcm;
             }
             else if (data_port_in_type_comboBox.SelectedIndex == 2)
             {
-                in_port = mtk_command_set_data_port.InPort.FIRST;
+                in_port = mtk_command_set_data_port.InPort.nmea;
             }
 
-            // Out-port index 0 maps to UART0 and 1 maps to FIRST. Any other index leaves UART0.
-            mtk_command_set_data_port.OutPort out_port = mtk_command_set_data_port.OutPort.UART0;
+            // Out-port index 0 maps to none and 1 maps to nmea. Any other index leaves none.
+            mtk_command_set_data_port.OutPort out_port = mtk_command_set_data_port.OutPort.none;
             if (data_port_out_type_labelcomboBox.SelectedIndex == 0)
             {
-                out_port = mtk_command_set_data_port.OutPort.UART0;
+                out_port = mtk_command_set_data_port.OutPort.none;
             }
             else if (data_port_out_type_labelcomboBox.SelectedIndex == 1)
             {
-                out_port = mtk_command_set_data_port.OutPort.FIRST;
+                out_port = mtk_command_set_data_port.OutPort.nmea;
             }
 
             // With no baudrate selected, 115200 is sent.
-            mtk_command_set_data_port.Baudrate baudrate = mtk_command_set_data_port.Baudrate.BAUDRATE_115200;
+            mtk_command_set_data_port.Baudrate baudrate = mtk_command_set_data_port.Baudrate.baudrate_115200;
             if (data_port_baudrate_comboBox.SelectedIndex >= 0)
             {
                 // The selected text is parsed as a number and cast to the Baudrate enum. This
@@ -464,11 +464,11 @@ namespace galbetix
 
         private void set_pps_config_button_Click(object sender, EventArgs e)
         {
-            mtk_command_set_pps_config_cmd.PpsType type = mtk_command_set_pps_config_cmd.PpsType.UTC_MODE;
+            mtk_command_set_pps_config_cmd.PpsType type = mtk_command_set_pps_config_cmd.PpsType.after_first_fix;
             if (pps_config_type_comboBox.SelectedIndex >= 0)
             {
                 // The selected index is cast straight to PpsType, so the item order must follow
-                // the enum order. With no selection, UTC_MODE is used.
+                // the enum order. With no selection, after_first_fix is used.
                 type = (mtk_command_set_pps_config_cmd.PpsType)(pps_config_type_comboBox.SelectedIndex);
             }
             mtk_command_set_pps_config_cmd command = new mtk_command_set_pps_config_cmd(type, (int)(pps_config_width_numericUpDown.Value));
@@ -477,11 +477,11 @@ namespace galbetix
 
         private void set_set_pps_button_Click(object sender, EventArgs e)
         {
-            mtk_command_api_set_pps.Mode mode = mtk_command_api_set_pps.Mode.UTC_PPS;
+            mtk_command_api_set_pps.Mode mode = mtk_command_api_set_pps.Mode.pps_output_automatically;
             if (set_pps_type_comboBox.SelectedIndex >= 0)
             {
-                // As above: the item index equals the Mode value, and the default is UTC_PPS.
-                mode = (mtk_command_api_set_pps.Mode)(set_pps_type_comboBox.SelectedIndex);
+                // The items list "Output automatically" first, the opposite of the Mode values.
+                mode = (set_pps_type_comboBox.SelectedIndex == 0) ? mtk_command_api_set_pps.Mode.pps_output_automatically : mtk_command_api_set_pps.Mode.pps_output_by_user;
             }
             // The tick value is cast to uint and the phase to int. Fractional parts in the
             // controls are truncated.
@@ -604,13 +604,13 @@ namespace galbetix
                     // in_port is cast straight to an index, the same mapping the set handler uses
                     // for indexes 0 to 2.
                     data_port_in_type_comboBox.SelectedIndex = (int)data_port_data.in_port;
-                    // OutPort values other than UART0 and FIRST leave the current selection
+                    // OutPort values other than none and nmea leave the current selection
                     // unchanged.
-                    if (data_port_data.out_port == mtk_data_dt_data_port.OutPort.UART0)
+                    if (data_port_data.out_port == mtk_data_dt_data_port.OutPort.none)
                     {
                         data_port_out_type_labelcomboBox.SelectedIndex = 0;
                     }
-                    else if (data_port_data.out_port == mtk_data_dt_data_port.OutPort.FIRST)
+                    else if (data_port_data.out_port == mtk_data_dt_data_port.OutPort.nmea)
                     {
                         data_port_out_type_labelcomboBox.SelectedIndex = 1;
                     }

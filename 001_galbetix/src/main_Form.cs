@@ -11,10 +11,6 @@ namespace galbetix
 {
 	public partial class main_Form : Form
 	{
-		delegate void ParseDataDelegate(sentence_data data);
-		delegate void AddMessagesDelegate(string message);
-		delegate void StopDelegate();
-		delegate void ShowErrorMessageDelegate(string message);
 
 		ParseDataDelegate									parse_data_function;
 		AddMessagesDelegate									add_messages_function;
@@ -648,11 +644,11 @@ namespace galbetix
 
 		/// <summary>
 		/// As with DGPS, the entry order must match the Mode values. With nothing selected,
-		/// Fastrakerii is used.
+		/// normal is used.
 		/// </summary>
 		private void set_fr_mode_button_Click(object sender, EventArgs e)
 		{
-			nmea.mtk_command_fr_mode.Mode mode = nmea.mtk_command_fr_mode.Mode.Fastrakerii;
+			nmea.mtk_command_fr_mode.Mode mode = nmea.mtk_command_fr_mode.Mode.normal;
 			if (fr_mode_comboBox.SelectedIndex >= 0)
 			{
 				mode = (nmea.mtk_command_fr_mode.Mode)fr_mode_comboBox.SelectedIndex;
@@ -672,8 +668,8 @@ namespace galbetix
 		private void set_tunnel_scenario_button_Click(object sender, EventArgs e)
 		{
 			nmea.mtk_command_set_tunnel_scenario.Mode mode = tunnel_scenario_fast_ttff_radioButton.Checked ?
-				nmea.mtk_command_set_tunnel_scenario.Mode.FastTtffMode :
-				nmea.mtk_command_set_tunnel_scenario.Mode.HighAccuracyMode ;
+				nmea.mtk_command_set_tunnel_scenario.Mode.fast_ttff :
+				nmea.mtk_command_set_tunnel_scenario.Mode.high_accuracy ;
 			SendCommand(new nmea.mtk_command_set_tunnel_scenario(mode).Message);
 		}
 
