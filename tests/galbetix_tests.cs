@@ -11,11 +11,6 @@ namespace tests
     /// </summary>
     public class galbetix_tests
     {
-        internal static T find<T>(Control form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).Single();
-        }
-
         [Fact]
         public void main_window_opens_with_its_tabs_and_status_bar()
         {
@@ -24,8 +19,8 @@ namespace tests
             {
                 form.Show();
                 Application.DoEvents();
-                Assert.Equal(10, find<TabControl>(form, "main_tabControl").TabCount);
-                var status = find<StatusStrip>(form, "main_statusStrip");
+                Assert.Equal(10, ui.find<TabControl>(form, "main_tabControl").TabCount);
+                var status = ui.find<StatusStrip>(form, "main_statusStrip");
                 Assert.Contains(status.Items.Cast<ToolStripItem>(), i => i.Text == "57600");
             }
         }
@@ -38,17 +33,17 @@ namespace tests
             using (var form = new settings_Form())
             {
                 form.Show();
-                find<ComboBox>(form, "nmea_port_baudrate_comboBox").SelectedItem = "921600";
-                find<Button>(form, "cancel_button").PerformClick();
+                ui.find<ComboBox>(form, "nmea_port_baudrate_comboBox").SelectedItem = "921600";
+                ui.find<Button>(form, "cancel_button").PerformClick();
             }
             Assert.Equal("9600", settings.nmea_serial_port_baudrate);
 
             using (var form = new settings_Form())
             {
                 form.Show();
-                Assert.Equal("9600", find<ComboBox>(form, "nmea_port_baudrate_comboBox").Text);
-                find<ComboBox>(form, "nmea_port_baudrate_comboBox").SelectedItem = "921600";
-                find<Button>(form, "save_button").PerformClick();
+                Assert.Equal("9600", ui.find<ComboBox>(form, "nmea_port_baudrate_comboBox").Text);
+                ui.find<ComboBox>(form, "nmea_port_baudrate_comboBox").SelectedItem = "921600";
+                ui.find<Button>(form, "save_button").PerformClick();
             }
             Assert.Equal("921600", settings.nmea_serial_port_baudrate);
             settings.Reload();

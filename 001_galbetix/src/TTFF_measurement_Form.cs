@@ -44,6 +44,7 @@ namespace galbetix
 		public ttff_measurement_Form()
 		{
 			InitializeComponent();
+			data_received_pump.Attach(ttff_serialPort);
 			LoadLocale();
 		}
 

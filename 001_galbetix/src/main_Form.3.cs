@@ -601,9 +601,9 @@ namespace galbetix
                 else if (md is mtk_data_dt_data_port)
                 {
                     mtk_data_dt_data_port data_port_data = md as mtk_data_dt_data_port;
-                    // in_port is cast straight to an index, the same mapping the set handler uses
-                    // for indexes 0 to 2.
-                    data_port_in_type_comboBox.SelectedIndex = (int)data_port_data.in_port;
+                    // in_port gives the index by the mapping the set handler uses for indexes 0 to
+                    // 2: none 0, rtcm 1, nmea 2.
+                    data_port_in_type_comboBox.SelectedIndex = (data_port_data.in_port == mtk_data_dt_data_port.InPort.nmea) ? 2 : (int)data_port_data.in_port;
                     // OutPort values other than none and nmea leave the current selection
                     // unchanged.
                     if (data_port_data.out_port == mtk_data_dt_data_port.OutPort.none)

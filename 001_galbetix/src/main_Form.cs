@@ -360,6 +360,7 @@ namespace galbetix
 			{
 				main_serialPort.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(main_serialPort_DataReceived);
 				main_serialPort.ErrorReceived += new SerialErrorReceivedEventHandler(main_serialPort_ErrorReceived);
+				data_received_pump.Attach(main_serialPort);
 		    }
 			catch
 			{
