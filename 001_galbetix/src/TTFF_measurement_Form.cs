@@ -284,7 +284,7 @@ namespace galbetix
 				// all end a line. A line counts as a complete sentence only if it has a '$' and
 				// its '*' sits three characters from the end, leaving room for the two checksum
 				// characters.
-				string[] temp_arr = str_buffer.ToString().Split(Environment.NewLine.ToArray(), StringSplitOptions.RemoveEmptyEntries);
+				string[] temp_arr = str_buffer.ToString().Split("\r\n".ToArray(), StringSplitOptions.RemoveEmptyEntries);
 				foreach (string s in temp_arr)
 					if (s.Contains("$") && (s.IndexOf("*") == s.Length - 3))
 						messages.Add(s);

@@ -152,6 +152,9 @@ namespace galbetix
                         // at full CPU.
                         System.Threading.Thread.Sleep(1);
                     }
+                    // The worker keeps its error instead of throwing it; it is shown like the others.
+                    if (!string.IsNullOrEmpty(w.Error))
+                        throw new Exception(w.Error);
                 }
 
             }

@@ -145,6 +145,10 @@ namespace galbetix
                             prev_percent = updater.Percent;
                         }
                     }
+                    // What the download agent reported, for the completion message.
+                    e.Result = String.Format("Программа-завальщик {0}.{1}; флэш: ID 0x{2:X2}, производитель 0x{3:X4}, устройство 0x{4:X4}, объем {5} байт, ОЗУ {6} байт.",
+                        updater.DowloadAgentMajorVersion, updater.DowloadAgentMinorVersion, updater.FlashDeviceID,
+                        updater.FlashManufactureCode, updater.FlashDeviceCode, updater.FlashSize, updater.SRAMSize);
                 }
             }
             catch (Exception ex)
@@ -177,7 +181,7 @@ namespace galbetix
                     throw (e.Result as Exception);
                 }
 
-                MessageBox.Show("Обновление ПО модуля завершено успешно!", "Обновление ПО", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("Обновление ПО модуля завершено успешно!" + Environment.NewLine + e.Result, "Обновление ПО", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (Exception ex)
             {

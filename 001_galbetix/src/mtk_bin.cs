@@ -15,10 +15,9 @@ namespace galbetix
         public const UInt16 Header = 0x2404;
         public static Byte[] HeaderBytes = BitConverter.GetBytes(Header);
         /// <summary>
-        /// Footer is Environment.NewLine, which is CR LF on Windows, so the framing below assumes a
-        /// two-byte footer.
+        /// Footer is CR LF on every platform, the two-byte footer the framing below assumes.
         /// </summary>
-        public static Byte[] FooterBytes = System.Text.Encoding.UTF8.GetBytes(Environment.NewLine);
+        public static Byte[] FooterBytes = new Byte[] { 0x0D, 0x0A };
         public UInt16 command;
         public Byte[] data;
         public Byte[] message;

@@ -21,7 +21,7 @@ namespace receiver
 
         private bool ProtocolIsNmea()
         {
-            return !binary_mode;
+            return !binary_mode && boot == boot_state.off;
         }
 
         private void SetOutputFormat(string[] f)
