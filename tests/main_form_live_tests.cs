@@ -260,27 +260,22 @@ namespace tests
         }
 
         [Fact]
-        public void pump_raises_data_received_for_new_bytes_on_a_pty()
+        public void pump_raises_data_received_until_a_pty_is_drained()
         {
             using (var line = new receiver_line(start_receiver: false))
             using (var port = new SerialPort(line.port))
             using (var other_end = new FileStream(line.receiver_end, FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1))
             {
-                int raised = 0;
-                port.DataReceived += (sender, e) => { if (e.EventType == SerialData.Chars) raised++; };
+                var received = new System.Text.StringBuilder();
+                port.DataReceived += (sender, e) => { if (e.EventType == SerialData.Chars) received.Append(port.ReadExisting()); };
                 data_received_pump.Attach(port);
                 port.Open();
 
-                other_end.Write(new byte[] { (byte)'$', (byte)'G' }, 0, 2);
-                other_end.Flush();
-                ui.wait_for(() => raised == 1);
-                // Bytes the handler leaves unread raise no second event; new bytes do.
-                System.Threading.Thread.Sleep(200);
-                Assert.Equal(1, raised);
-                other_end.WriteByte((byte)'P');
-                other_end.Flush();
-                ui.wait_for(() => raised == 2);
-                Assert.Equal("$GP", port.ReadExisting());
+                // More than a pty's buffer holds, so the line fills up while the handler reads.
+                string text = new string('N', 20000) + "$";
+                new System.Threading.Thread(() => { byte[] b = System.Text.Encoding.ASCII.GetBytes(text); other_end.Write(b, 0, b.Length); other_end.Flush(); }).Start();
+                ui.wait_for(() => received.Length == text.Length);
+                Assert.Equal(text, received.ToString());
             }
         }
     }

@@ -7,8 +7,8 @@ namespace galbetix
 {
     /// <summary>
     /// Mono's SerialPort never raises DataReceived. Where the runtime is Mono, Attach starts a
-    /// background watch that raises the port's own DataReceived (through its OnDataReceived) each
-    /// time new bytes are waiting, until the port is disposed. Elsewhere it does nothing.
+    /// background watch that raises the port's own DataReceived (through its OnDataReceived)
+    /// whenever bytes are waiting, until the port is disposed. Elsewhere it does nothing.
     /// </summary>
     static class data_received_pump
     {
@@ -26,19 +26,12 @@ namespace galbetix
 
             new Thread(() =>
             {
-                // Bytes a handler left unread raise no second event; only new bytes do.
-                int left_unread = 0;
                 while (!disposed)
                 {
                     try
                     {
-                        int waiting = port.IsOpen ? port.BytesToRead : 0;
-                        if (waiting > 0 && waiting != left_unread)
-                        {
+                        if (port.IsOpen && port.BytesToRead > 0)
                             raise.Invoke(port, args);
-                            waiting = port.IsOpen ? port.BytesToRead : 0;
-                        }
-                        left_unread = waiting;
                     }
                     catch
                     {
