@@ -103,7 +103,7 @@ namespace galbetix
             this.nmea_serial_port_name_toolStripStatusLabel.BorderSides = System.Windows.Forms.ToolStripStatusLabelBorderSides.All;
             this.nmea_serial_port_name_toolStripStatusLabel.BorderStyle = System.Windows.Forms.Border3DStyle.Sunken;
             this.nmea_serial_port_name_toolStripStatusLabel.Name = "nmea_serial_port_name_toolStripStatusLabel";
-            this.nmea_serial_port_name_toolStripStatusLabel.Size = new System.Drawing.Size(60, 17);
+            this.nmea_serial_port_name_toolStripStatusLabel.Size = new System.Drawing.Size(150, 17);
             this.nmea_serial_port_name_toolStripStatusLabel.Text = "-";
             this.nmea_serial_port_name_toolStripStatusLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
