@@ -1,5 +1,9 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using galbetix;
 using Xunit;
@@ -48,6 +52,61 @@ namespace tests
             Assert.Equal("921600", settings.nmea_serial_port_baudrate);
             settings.Reload();
             Assert.Equal("921600", settings.nmea_serial_port_baudrate);
+        }
+
+        [Fact]
+        public void captions_come_from_the_locale_file()
+        {
+            var settings = galbetix.Properties.Settings.Default;
+            // Mono's settings file may have emptied the default name; point it at a file of our own.
+            settings.locale_file_name = Path.Combine(Path.GetTempPath(), "locale_" + Guid.NewGuid().ToString("N") + ".xml");
+            locale strings = locale.Instance();
+            strings.main_form_restart_tab = "Restart";
+            strings.start_button = "Go";
+            locale.Save(strings);
+            try
+            {
+                locale.Load();
+                using (var form = new main_Form())
+                {
+                    Assert.Equal("Restart", ui.find<TabPage>(form, "restart_tabPage").Text);
+                    Assert.Equal("Go", ui.find<Button>(form, "start_button").Text);
+                }
+            }
+            finally
+            {
+                File.Delete(settings.locale_file_name);
+                locale.Load();
+            }
+        }
+
+        [Fact]
+        public void help_file_holds_every_keyword_the_program_asks_for()
+        {
+            // The tab keywords of main_Form_HelpRequested (main_Form.cs), then each dialog's own.
+            var keywords = new[] { "перезапуск", "NMEA", "потребление", "датум", "PPS", "точность", "прочее 1", "прочее 2", "путь" }.ToList();
+            Func<Form, string, string> keyword_of = (form, provider) =>
+            {
+                using (form)
+                {
+                    return ((HelpProvider)form.GetType().GetField(provider, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).GetHelpKeyword(form);
+                }
+            };
+            keywords.Add(keyword_of(new epo_manager_Form(), "epo_helpProvider"));
+            keywords.Add(keyword_of(new firmware_manager_Form(), "fw_manager_helpProvider"));
+            keywords.Add(keyword_of(new firmware_updater_Form(), "fw_update_helpProvider"));
+
+            // tests/bin/<configuration>/net48 -> 001_galbetix/bin/<configuration>/net48
+            var output = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            string chm = Path.Combine(output.Parent.Parent.Parent.Parent.FullName, "001_galbetix", "bin", output.Parent.Name, output.Name, "galbetix.chm");
+            string index = Path.GetTempFileName();
+            using (var chmls = Process.Start(new ProcessStartInfo("chmls", "extractindex \"" + chm + "\" \"" + index + "\"") { UseShellExecute = false }))
+            {
+                chmls.WaitForExit();
+            }
+            string text = File.ReadAllText(index, Encoding.UTF8);
+            File.Delete(index);
+            Assert.All(keywords, keyword => Assert.Contains("value=\"" + keyword + "\"", text));
         }
     }
 }
