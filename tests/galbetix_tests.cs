@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using galbetix;
@@ -89,7 +88,7 @@ namespace tests
             {
                 using (form)
                 {
-                    return ((HelpProvider)form.GetType().GetField(provider, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).GetHelpKeyword(form);
+                    return ((HelpProvider)service_dialog_tests.field(form, provider)).GetHelpKeyword(form);
                 }
             };
             keywords.Add(keyword_of(new epo_manager_Form(), "epo_helpProvider"));

@@ -63,7 +63,7 @@ namespace tests
 
                 ui.click(form, "stop_button");
                 Assert.True(ui.find<Button>(form, "start_button").Enabled);
-                Assert.False(((SerialPort)typeof(main_Form).GetField("main_serialPort", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form)).IsOpen);
+                Assert.False(((SerialPort)service_dialog_tests.field(form, "main_serialPort")).IsOpen);
             }
         }
 

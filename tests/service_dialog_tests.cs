@@ -36,7 +36,7 @@ namespace tests
             return bytes;
         }
 
-        private static object field(object owner, string name)
+        internal static object field(object owner, string name)
         {
             Type type = owner.GetType();
             while (type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic) == null)
