@@ -123,6 +123,22 @@ namespace tests
                     Assert.Contains(locale.Instance().epo_worker_no_server_connection_method, message);
                 }
             }
+
+            // The receiver unplugged in binary mode: the failed switch back to NMEA ends the work.
+            var unplugged = new receiver_line();
+            use_port(unplugged);
+            galbetix.Properties.Settings.Default.epo_file_name = temp_file(random_bytes(28 * 32 * 60, 7));
+            using (var worker = new epo_worker(epo_worker.SourceType.file))
+            {
+                while (worker.Percent < 5)
+                {
+                    worker.Process();
+                    Thread.Sleep(1);
+                }
+                unplugged.Dispose();
+                ui.wait_for(() => { worker.Process(); return !worker.IsWorking; }, timeout_ms: 15000);
+                Assert.NotNull(worker.Error);
+            }
         }
 
         [Fact]
@@ -139,6 +155,8 @@ namespace tests
             var bad = new List<byte>(good);
             bad[9] ^= 0xFF;
             Assert.Null(mtk_bin_manager.FindMessage(bad));
+            good.Add(0x04);
+            Assert.Equal(5, new mtk_bin_response_set_epo_ack(good.ToArray()).sequence_number);
             Assert.Throws<Exception>(() => new epo_data(new byte[32 * 60 + 1]));
         }
 
@@ -148,7 +166,8 @@ namespace tests
             using (var line = new receiver_line())
             {
                 byte[] image = random_bytes(600, 9);
-                using (var updater = new firmware_updater(line.port, 115200, random_bytes(64, 10), image))
+                // An odd download agent: its last byte goes as a word of its own.
+                using (var updater = new firmware_updater(line.port, 115200, random_bytes(65, 10), image))
                 {
                     while (updater.IsWorking)
                     {
@@ -160,6 +179,33 @@ namespace tests
                 }
                 ui.wait_for(() => line.receiver.flashed_firmware != null);
                 Assert.Equal(image, line.receiver.flashed_firmware);
+            }
+        }
+
+        [Fact]
+        public void firmware_update_stopped_midway_is_reported_as_stopped()
+        {
+            using (var line = new receiver_line())
+            {
+                use_port(line);
+                galbetix.Properties.Settings.Default.firmware_file_name = temp_file(random_bytes(1000000, 11));
+                using (var form = new firmware_updater_Form())
+                {
+                    form.Show();
+                    var port = ui.find<ComboBox>(form, "nmea_port_name_comboBox");
+                    port.Items.Add(line.port);
+                    port.SelectedItem = line.port;
+                    var bar = (ToolStripProgressBar)field(form, "progress_toolStripProgressBar");
+                    string message = answer_modal(() =>
+                    {
+                        ui.click(form, "start_button");
+                        ui.wait_for(() => bar.Value > 0);
+                        ui.click(form, "stop_button");
+                        ui.wait_for(() => ui.find<Button>(form, "start_button").Enabled);
+                    });
+                    Assert.Equal("Обновление ПО модуля прервано!", message);
+                }
+                Assert.Null(line.receiver.flashed_firmware);
             }
         }
 
@@ -208,6 +254,9 @@ namespace tests
                 ui.find<NumericUpDown>(form, "nmea_gga_order_numericUpDown").Value = 3;
                 ui.find<NumericUpDown>(form, "no_fix_blinking_period_numericUpDown").Value = 3.5m;
                 ui.find<ComboBox>(form, "no_fix_blinking_duty_cycle_comboBox").SelectedIndex = 5;
+                // Typed, as a user would; the control keeps the period at its 0.5 s minimum.
+                ui.find<NumericUpDown>(form, "fix_blinking_period_numericUpDown").Text = "0";
+                Assert.Equal(0.5m, ui.find<NumericUpDown>(form, "fix_blinking_period_numericUpDown").Value);
                 ui.find<RadioButton>(form, "high_gain_radioButton").Checked = true;
                 answer_modal(() => ui.click(form, "save_button"), (FileDialog)field(form, "firmware_saveFileDialog"), file);
             }
@@ -216,6 +265,7 @@ namespace tests
             Assert.Equal(8, saved[0x120]);
             Assert.Equal(5, saved[0x11C] & 0x0F);
             Assert.Equal(0xA6, saved[0x121]);
+            Assert.Equal(0, saved[0x122]);
             Assert.Equal(2 | 3 << 5, saved[0x128]);
             Assert.Equal(0x0C, saved[0x153]);
         }

@@ -117,8 +117,12 @@ namespace galbetix
 		{
 			try
 			{
-				str_buffer.Clear();
-				messages.Clear();
+				// The serial thread fills both under the same lock.
+				lock (str_buffer)
+				{
+					str_buffer.Clear();
+					messages.Clear();
+				}
 				// The start time is taken before the restart command is written, so the command's
 				// send time is part of each measured TTFF.
 				start_time = DateTime.Now;
@@ -137,8 +141,11 @@ namespace galbetix
 				else
 					ttff_serialPort.WriteLine(new mtk_command_hot_start().Message);
 			}
-			catch
-			{}
+			catch (Exception er)
+			{
+				// A restart that cannot be sent ends the series with its error at once.
+				Stop(er.Message);
+			}
 		}
 
 		/// <summary>
@@ -264,9 +271,12 @@ namespace galbetix
 				// already queued.
 				if (is_work && (e.EventType == SerialData.Chars))
 				{
-					str_buffer.Append(ttff_serialPort.ReadExisting());
-					ParseData();
-					ProcessData();
+					lock (str_buffer)
+					{
+						str_buffer.Append(ttff_serialPort.ReadExisting());
+						ParseData();
+						ProcessData();
+					}
 				}
 			}
 			catch

@@ -437,10 +437,10 @@ namespace galbetix
                 mtk_bin_command_set_output_format.Baudrate.baudrate_unchanged
             );
 
-            SendCommand( command, WorkState.switch_to_nmea_resposne );
-            // Cleared before the acknowledgement arrives, so a failure while waiting ends the work
-            // instead of retrying the switch endlessly.
+            // Cleared before the command is written, so a failed write or a failure while waiting
+            // ends the work instead of retrying the switch endlessly.
             is_binary_mode = false;
+            SendCommand( command, WorkState.switch_to_nmea_resposne );
         }
 
         private void SwitchToNmeaResponse()

@@ -176,8 +176,8 @@ namespace galbetix
 				if(string.IsNullOrEmpty(firmware_saveFileDialog.FileName))
 					throw new Exception("Не выбрано имя файла!");
 				// The period is stored as half-second steps minus one in the low 5 bits. For
-				// example, 3.5 s gives 3.5 / 0.5 - 1 = 6, and the 16 s maximum gives 31, the
-				// largest 5-bit value.
+				// example, 3.5 s gives 3.5 / 0.5 - 1 = 6, the 0.5 s minimum gives 0 and the 16 s
+				// maximum gives 31, the largest 5-bit value.
 				var seconds_period = (byte)(((double)no_fix_blinking_period_numericUpDown.Value / 0.5) - 1);
 				byte duty_cycle = (byte)no_fix_blinking_duty_cycle_comboBox.SelectedIndex;
 				// The duty-cycle combo index (0 to 7) goes in the top 3 bits. For example, period
@@ -215,7 +215,7 @@ namespace galbetix
 				var nmea_gga_period_order_byte = (byte)(nmea_gga_period | (nmea_gga_order << 5));
 				var nmea_zda_period_order_byte = (byte)(nmea_zda_period | (nmea_zda_order << 5));
 				var firmwareBytes = new byte[Resources._20170224_GENERAL_Module_AXN5_0_C33_SDK_00.Length];
-				Resources._20150408_VELRENEX_Module_AXN3_8_C33_00.CopyTo(firmwareBytes, 0);
+				Resources._20170224_GENERAL_Module_AXN5_0_C33_SDK_00.CopyTo(firmwareBytes, 0);
 				// Only the low 3 bits are forced; the upper 5 bits of the original byte are kept.
 				firmwareBytes[0x111] = (byte)((firmwareBytes[0x111] & 0xF8) | 0x03);
 				// The high nibble of the original byte is kept, and the low nibble receives the
@@ -439,6 +439,11 @@ namespace galbetix
 					0,
 					0,
 					0});
+			fix_blinking_period_numericUpDown.Minimum = new decimal(new int[] {
+					5,
+					0,
+					0,
+					65536});
 			fix_blinking_period_numericUpDown.Name = "fix_blinking_period_numericUpDown";
 			fix_blinking_period_numericUpDown.Size = new System.Drawing.Size(45, 20);
 			fix_blinking_period_numericUpDown.TabIndex = 1;
@@ -469,6 +474,11 @@ namespace galbetix
 					0,
 					0,
 					0});
+			no_fix_blinking_period_numericUpDown.Minimum = new decimal(new int[] {
+					5,
+					0,
+					0,
+					65536});
 			no_fix_blinking_period_numericUpDown.Name = "no_fix_blinking_period_numericUpDown";
 			no_fix_blinking_period_numericUpDown.Size = new System.Drawing.Size(45, 20);
 			no_fix_blinking_period_numericUpDown.TabIndex = 1;

@@ -242,8 +242,8 @@ namespace galbetix
 
 			// Количество шагов = cmd + округление кол-ва частей завальщика вверх + округление кол-ва частей прошивки вверх + проверки
 			percent_step_number = 28;
-			// These counts use the byte count divided by 10. SendDAPart sends pairs and skips an
-			// odd final byte, so the counts do not always match what is sent.
+			// These counts use the byte count divided by 10, one step per part that SendDAPart
+			// sends; an odd final byte goes in the last part.
 			percent_step_number += this.download_agent.Count / DownloadAgentPartSize + (this.download_agent.Count % DownloadAgentPartSize > 0 ? 1 : 0);
 			percent_step_number += this.firmware.Count / FirmwarePartSize + (this.firmware.Count % FirmwarePartSize > 0 ? 1 : 0);
 
@@ -341,6 +341,10 @@ namespace galbetix
 				// is not searched for.
 				int first = in_buffer.IndexOf(data[0]);
 
+				// The rest of the reply after a stray byte has not arrived yet: wait for it.
+				if (first >= 0 && first + data.Length > in_buffer.Count)
+					return;
+
 				// Первый обнаружен
 				if (first >= 0)
 				{
@@ -359,9 +363,9 @@ namespace galbetix
 				if (readed_count != data.Length)
 					throw new Exception(error ?? locale.Instance().firmware_updater_invalid_response);
 
-				// Bytes are removed from the start of the buffer, not from the position where the
-				// match was found.
-				in_buffer.RemoveRange(0, readed_count);
+				// Bytes are removed from the start of the buffer through the match, so stray bytes
+				// before the reply go with it.
+				in_buffer.RemoveRange(0, first + readed_count);
 				IncrementProgress();
 				state = ws;
 			}
@@ -477,12 +481,12 @@ namespace galbetix
 				ReadThisOrThrow(BitConverter.GetBytes(DownloadAgentBaseAddress).Reverse().ToArray(), WorkState.send_da_size_num_word);
 				break;
 			case WorkState.send_da_size_num_word:
-				// The size goes out as a count of 16-bit words: 1001 bytes gives 500 words. An odd
-				// trailing byte is not counted.
-				Write(BitConverter.GetBytes(download_agent.Count / 2).Reverse().ToArray(), WorkState.read_response_da_size_num_word);
+				// The size goes out as a count of 16-bit words: 1001 bytes gives 501 words, the
+				// odd trailing byte making a word of its own.
+				Write(BitConverter.GetBytes((download_agent.Count + 1) / 2).Reverse().ToArray(), WorkState.read_response_da_size_num_word);
 				break;
 			case WorkState.read_response_da_size_num_word:
-				ReadThisOrThrow(BitConverter.GetBytes(download_agent.Count / 2).Reverse().ToArray(), WorkState.send_da_part);
+				ReadThisOrThrow(BitConverter.GetBytes((download_agent.Count + 1) / 2).Reverse().ToArray(), WorkState.send_da_part);
 				break;
 			case WorkState.send_da_part:
 				SendDAPart();
@@ -507,10 +511,10 @@ namespace galbetix
 				ReadThisOrThrow(BitConverter.GetBytes(DownloadAgentBaseAddress).Reverse().ToArray(), WorkState.send_da_size_num_word_2);
 				break;
 			case WorkState.send_da_size_num_word_2:
-				Write(BitConverter.GetBytes(download_agent.Count / 2).Reverse().ToArray(), WorkState.read_response_da_size_num_word_2);
+				Write(BitConverter.GetBytes((download_agent.Count + 1) / 2).Reverse().ToArray(), WorkState.read_response_da_size_num_word_2);
 				break;
 			case WorkState.read_response_da_size_num_word_2:
-				ReadThisOrThrow(BitConverter.GetBytes(download_agent.Count / 2).Reverse().ToArray(), WorkState.prepare_to_read_checksum);
+				ReadThisOrThrow(BitConverter.GetBytes((download_agent.Count + 1) / 2).Reverse().ToArray(), WorkState.prepare_to_read_checksum);
 				break;
 			// Подготовиться к чтению контрольной суммы
 			case WorkState.prepare_to_read_checksum:
@@ -740,9 +744,8 @@ namespace galbetix
 			{
 				download_agent_part.Clear();
 				// Each pass takes two bytes and swaps them, so a part holds up to 10 bytes (5
-				// words). The loop stops one byte before the end, so an odd final byte never goes
-				// through the else branch and is never sent.
-				while (download_agent_part.Count < DownloadAgentPartSize && download_agent_part_offset < download_agent.Count - 1)
+				// words). An odd final byte goes through the else branch as the low byte of a word.
+				while (download_agent_part.Count < DownloadAgentPartSize && download_agent_part_offset < download_agent.Count)
 				{
 					if (download_agent.Count - download_agent_part_offset > 1)
 					{

@@ -145,6 +145,12 @@ namespace galbetix
                             prev_percent = updater.Percent;
                         }
                     }
+                    // A stopped update has written only part of the firmware, so it is reported as
+                    // an error, not as success.
+                    if (firmware_updater_backgroundWorker.CancellationPending)
+                    {
+                        throw new Exception("Обновление ПО модуля прервано!");
+                    }
                     // What the download agent reported, for the completion message.
                     e.Result = String.Format("Программа-завальщик {0}.{1}; флэш: ID 0x{2:X2}, производитель 0x{3:X4}, устройство 0x{4:X4}, объем {5} байт, ОЗУ {6} байт.",
                         updater.DowloadAgentMajorVersion, updater.DowloadAgentMinorVersion, updater.FlashDeviceID,

@@ -167,7 +167,7 @@ namespace galbetix
         public string main_form_pps_tab_pps_set_pps_phase = "Фаза:";
         public string main_form_accuracy_tab = "Точность";
         public string main_form_accuracy_tab_dgps_mode_group = "Режим DGPS:";
-        public string main_form_accuracy_tab_sbas_mode_group = "Режим DGPS:";
+        public string main_form_accuracy_tab_sbas_mode_group = "SBAS:";
         public string main_form_accuracy_tab_qzss_mode_group = "QZSS:";
         public string main_form_accuracy_tab_qzss_nmea_support = "Поддержка NMEA в QZSS";
         public string main_form_accuracy_tab_qzss_disable_qzss = "Выключить QZSS";

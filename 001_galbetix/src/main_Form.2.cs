@@ -159,8 +159,10 @@ namespace galbetix
             try
             {
                 // Works on a snapshot of the buffer, so text that arrives during the scan stays
-                // for the next call.
-                string buffer = str_buffer.ToString();
+                // for the next call. The serial thread appends under the same lock.
+                string buffer;
+                lock (str_buffer)
+                    buffer = str_buffer.ToString();
 
                 int current_index = 0;
                 int last_index = -1;
@@ -193,7 +195,8 @@ namespace galbetix
                 //remove parsed messages from buffer
                 if (last_index > 0)
                 {
-                    str_buffer = str_buffer.Remove(0, last_index);
+                    lock (str_buffer)
+                        str_buffer = str_buffer.Remove(0, last_index);
                 }
             }
             catch
@@ -218,9 +221,9 @@ namespace galbetix
                     {
                         ParseMTKMessage(mdata);
                     }
-                    // A non-NMEA message also ends a run of GSA sentences. Without this, the next
-                    // NMEA message would not see the run as finished.
-                    is_gsa = false;
+                    // A non-NMEA message also ends a run of GSA sentences: with no NMEA data the
+                    // run is published, as the next NMEA message would publish it.
+                    ParseNMEAMessage(null);
                 }
             }
             catch
@@ -353,21 +356,21 @@ namespace galbetix
                             // The average carries history: see CalculateAverageSnr. The maximum is
                             // the largest value seen since the field was last reset.
                             average_snr_gl = CalculateAverageSnr(average_snr_gl, sattelite_data_glonass);
-                            max_snr_gl = Math.Max(max_snr_gl, sattelite_data_glonass.Max(s => s.snr));
+                            max_snr_gl = Math.Max(max_snr_gl, sattelite_data_glonass.Select(s => s.snr).DefaultIfEmpty().Max());
                         }
                         if (gps)
                         {
                             gps_chart_timer.Stop();
                             gps_chart_timer.Start();
                             average_snr_gp = CalculateAverageSnr(average_snr_gp, sattelite_data_gps);
-                            max_snr_gp = Math.Max(max_snr_gp, sattelite_data_gps.Max(s => s.snr));
+                            max_snr_gp = Math.Max(max_snr_gp, sattelite_data_gps.Select(s => s.snr).DefaultIfEmpty().Max());
                         }
                         if (beidou)
                         {
                             beidou_chart_timer.Stop();
                             beidou_chart_timer.Start();
                             average_snr_gb = CalculateAverageSnr(average_snr_gb, sattelite_data_beidou);
-                            max_snr_gb = Math.Max(max_snr_gb, sattelite_data_beidou.Max(s => s.snr));
+                            max_snr_gb = Math.Max(max_snr_gb, sattelite_data_beidou.Select(s => s.snr).DefaultIfEmpty().Max());
                         }
 
                         UpdateSNRChart();

@@ -711,9 +711,10 @@ namespace galbetix
                     string data_str = ((SerialPort)sender).ReadExisting();
                     // The raw chunk is queued for display first. It is then appended to str_buffer
                     // before parsing is queued, so the parse call always sees this chunk in the
-                    // buffer.
+                    // buffer. The buffer is locked, as ParseData reads and trims it on the UI thread.
                     BeginInvoke(add_messages_function, data_str);
-                    str_buffer.Append(data_str);
+                    lock (str_buffer)
+                        str_buffer.Append(data_str);
                     BeginInvoke(parse_data_function);
                 }
             }

@@ -129,7 +129,7 @@ namespace galbetix
             }
             finally
             {
-                snr_chart.Invalidate();
+                circle_chart.Invalidate();
             }
         }
 

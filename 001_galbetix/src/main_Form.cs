@@ -501,9 +501,9 @@ namespace galbetix
 				ClearPathPart();
 				InitCharts();
 				messages_richTextBox.Text = "";
-				// The BeiDou average label is not reset here, unlike the GL and GP labels.
 				average_snr_glonass_label.Text = "GL:";
 				average_snr_gps_label.Text = "GP:";
+				average_snr_beidou_label.Text = "GB:";
 				average_snr_gp = 0;
 				average_snr_gl = 0;
 				average_snr_gb = 0;

@@ -51,7 +51,7 @@ namespace galbetix
             if (len > raw_data.Length)
                 throw new Exception("Invalid message length!");
             // Checksum byte is at len-3, just before the two footer bytes.
-            if (raw_data[len - 3] != Checksum(raw_data.Skip(2).Take(raw_data.Length - 5).ToArray()))
+            if (raw_data[len - 3] != Checksum(raw_data.Skip(2).Take(len - 5).ToArray()))
                 throw new Exception("Invalid message checksum!");
             this.command = BitConverter.ToUInt16(raw_data.ToArray(), 4);
             // Data length is len minus 9 fixed bytes (6 leading, 1 checksum, 2 footer).
