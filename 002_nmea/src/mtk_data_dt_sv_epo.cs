@@ -22,13 +22,13 @@ namespace nmea
         public readonly UInt32[] words;
 
         /// <summary>
-        /// Needs exactly nineteen fields: the name and eighteen values. The satellite id is hex and
-        /// must lie between 1 and 32.
+        /// Needs exactly twenty fields: the name, the satellite id and eighteen words. The
+        /// satellite id is hex and must lie between 1 and 32.
         /// </summary>
         public mtk_data_dt_sv_epo(String data_str)
             : base(MessageName, data_str)
         {
-            if (parameters.Length != (1 + 18))
+            if (parameters.Length != (2 + WordsCount))
             {
                 throw new Exception("Invalid parameter number!");
             }
@@ -42,7 +42,7 @@ namespace nmea
             words = new UInt32[WordsCount];
             for (int i = 0; i < WordsCount; i++)
             {
-                words[i] = UInt32.Parse(parameters[3], System.Globalization.NumberStyles.HexNumber);
+                words[i] = UInt32.Parse(parameters[2 + i], System.Globalization.NumberStyles.HexNumber);
             }
         }
     }

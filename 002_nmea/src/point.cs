@@ -60,8 +60,8 @@ namespace nmea
         }
 
         /// <summary>
-        /// Great-circle distance computed as atan of the cross-product magnitude over the dot
-        /// product, times the Earth radius.
+        /// Great-circle distance computed as the two-argument arctangent of the cross-product
+        /// magnitude and the dot product, times the Earth radius.
         /// </summary>
         public static double Distance_cos(point point1, point point2)
         {
@@ -81,11 +81,11 @@ namespace nmea
             double cos_long_diff = Math.Cos(long_diff_deg);
 
 
-            double arctan = Math.Atan( Math.Sqrt(Math.Pow(cos_lat_2 * sin_long_diff, 2) + 
-                                                 Math.Pow(cos_lat_1 * sin_lat_2 - sin_lat_1 * cos_lat_2 * cos_long_diff, 2))
-                                            / (sin_lat_1 * sin_lat_2 + cos_lat_1 * cos_lat_2 * cos_long_diff) );
-            // Atan only returns values in (-π/2, π/2). When the denominator is negative the result
-            // is negative.
+            double arctan = Math.Atan2( Math.Sqrt(Math.Pow(cos_lat_2 * sin_long_diff, 2) + 
+                                                 Math.Pow(cos_lat_1 * sin_lat_2 - sin_lat_1 * cos_lat_2 * cos_long_diff, 2)),
+                                            (sin_lat_1 * sin_lat_2 + cos_lat_1 * cos_lat_2 * cos_long_diff) );
+            // Atan2 of a non-negative cross-product magnitude returns an angle in [0, π], so points
+            // more than a quarter of the globe apart still give a positive distance.
             return arctan * EarthRadius_meters;
         }
     }

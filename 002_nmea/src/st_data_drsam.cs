@@ -42,12 +42,11 @@ namespace nmea
 
 
     /// <summary>
-    /// This type checks for the same $PSTMDRSAM tag and has the same MessageName as st_data_drsam,
-    /// so the tag alone cannot tell the two apart.
+    /// Parses $PSTMDRCAN: car maker id, CAN object id, CPU timestamp and the hex CAN payload.
     /// </summary>
     public class st_data_drcan : st_data
     {
-        public const string MessageName = "DRSAM";
+        public const string MessageName = "DRCAN";
 
         public readonly int car_maker_id;
         public readonly int can_object_id;
@@ -59,7 +58,7 @@ namespace nmea
         {
             try
             {
-                if (data_fields[0] != "$PSTMDRSAM")
+                if (data_fields[0] != "$PSTMDRCAN")
                     throw new Exception();
 
                 car_maker_id = int.Parse(data_fields[1]);
@@ -67,10 +66,9 @@ namespace nmea
                 cpu_timestamp = long.Parse(data_fields[3]);
 
                 List<byte> list = new List<byte>();
-                // The loop stops before the last two hex characters, so the final byte is not
-                // decoded. For example, "0A0B0C" gives {0x0A, 0x0B}. An odd length is not
-                // rejected.
-                for (int i = 0; i < data_fields[4].Length-2; i += 2)
+                // Every pair of hex characters is one byte. For example, "0A0B0C" gives {0x0A,
+                // 0x0B, 0x0C}. An odd length is not rejected; the lone last character is skipped.
+                for (int i = 0; i <= data_fields[4].Length-2; i += 2)
                 {
                     list.Add(byte.Parse(data_fields[4].Substring(i, 2), System.Globalization.NumberStyles.HexNumber));                    
                 }
@@ -78,7 +76,7 @@ namespace nmea
             }
             catch
             {
-                throw new Exception("Invalid data format: $PSTMDRSAM!");
+                throw new Exception("Invalid data format: $PSTMDRCAN!");
             }
         }
     }
