@@ -95,9 +95,9 @@ namespace tests
             keywords.Add(keyword_of(new firmware_manager_Form(), "fw_manager_helpProvider"));
             keywords.Add(keyword_of(new firmware_updater_Form(), "fw_update_helpProvider"));
 
-            // tests/bin/<configuration>/net48 -> 001_galbetix/bin/<configuration>/net48
+            // tests/bin/<configuration>/net48 -> galbetix/bin/<configuration>/net48
             var output = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            string chm = Path.Combine(output.Parent.Parent.Parent.Parent.FullName, "001_galbetix", "bin", output.Parent.Name, output.Name, "galbetix.chm");
+            string chm = Path.Combine(output.Parent.Parent.Parent.Parent.FullName, "galbetix", "bin", output.Parent.Name, output.Name, "galbetix.chm");
             string index = Path.GetTempFileName();
             using (var chmls = Process.Start(new ProcessStartInfo("chmls", "extractindex \"" + chm + "\" \"" + index + "\"") { UseShellExecute = false }))
             {
