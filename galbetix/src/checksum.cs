@@ -38,9 +38,7 @@ namespace galbetix
         public static UInt16 ChecksumSum(byte[] data)
         {
             // The sum is taken as an int and cut to its low 16 bits, so it wraps modulo 65536.
-            UInt16 checksum = (UInt16)data.Sum(i => i);
-
-            return checksum;
+            return (UInt16)data.Sum(i => i);
         }
     }
 }

@@ -355,8 +355,7 @@ namespace galbetix
 
                     // каждый шаг дожен занимать приблизительно равный процент
                     WriteLog( "reading EPO data from file: " + file_name );
-                    // The second argument is passed to epo_data unchanged.
-                    data = new epo_data( file_name, 60 );
+                    data = new epo_data( file_name, epo_data.EPOSatteliteDataSize );
                     // One progress step per packet of up to three portions plus four fixed steps.
                     // For example, 30 portions give 100 / (10 + 4), about 7.14 percent per step.
                     // Integer division drops a final partial packet from the count, so the total
@@ -395,7 +394,7 @@ namespace galbetix
                     WriteLog( "sending finish number 0xFFFF..." );
                     // Sequence number 0xFFFF with no portions marks the end of the upload; it is
                     // sent once and its acknowledgement is awaited like any other packet.
-                    mtk_bin_command_set_epo finish_command = new mtk_bin_command_set_epo(0xFFFF, null, null, null);
+                    mtk_bin_command_set_epo finish_command = new mtk_bin_command_set_epo(mtk_bin_command_set_epo.SequenceNumberFinish, null, null, null);
                     SendCommand( finish_command, WorkState.send_epo_data_response );
                     is_sent_finish_number = true;
                 }

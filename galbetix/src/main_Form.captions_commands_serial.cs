@@ -564,7 +564,7 @@ namespace galbetix
                     mtk_data_dt_fix_ctl fix_ctl_data = md as mtk_data_dt_fix_ctl;
                     // NumericUpDown throws if the value lies outside its Minimum/Maximum. The
                     // catch then skips the update, so the old value stays shown.
-                    position_fix_interval_numericUpDown.Value = (decimal)fix_ctl_data.position_fix_interval;
+                    position_fix_interval_numericUpDown.Value = fix_ctl_data.position_fix_interval;
                 }
                 else if (md is mtk_data_dt_sbas_enabled)
                 {
@@ -639,7 +639,7 @@ namespace galbetix
                 else if (md is mtk_data_dt_elev_mask)
                 {
                     mtk_data_dt_elev_mask elev_mask_data = md as mtk_data_dt_elev_mask;
-                    elevation_mask_numericUpDown.Value = (decimal)elev_mask_data.evation_mask;
+                    elevation_mask_numericUpDown.Value = elev_mask_data.evation_mask;
                 }
             }
             catch { }

@@ -112,13 +112,13 @@ namespace galbetix
 
 
             // GRS and MCHN lengths are taken as 40 characters each.
-            int GrsMessageLengthSum = nmea_message_grs_frequency_numericUpDown.Value > 0 ? 40 : 0;
-            double GrsMessageLengthFreqSum = nmea_message_grs_frequency_numericUpDown.Value > 0 ? (double)(40 / nmea_message_grs_frequency_numericUpDown.Value) : 0;
+            int GrsMessageLengthSum = nmea_message_grs_frequency_numericUpDown.Value > 0 ? GrsMessageLength : 0;
+            double GrsMessageLengthFreqSum = nmea_message_grs_frequency_numericUpDown.Value > 0 ? (double)(GrsMessageLength / nmea_message_grs_frequency_numericUpDown.Value) : 0;
             mess_lengths.Add(GrsMessageLengthSum);
             mess_freq.Add(GrsMessageLengthFreqSum);
 
-            int MchnMessageLengthSum = nmea_message_mchn_frequency_numericUpDown.Value > 0 ? 40 : 0;
-            double MchnMessageLengthFreqSum = nmea_message_mchn_frequency_numericUpDown.Value > 0 ? (double)(40 / nmea_message_mchn_frequency_numericUpDown.Value): 0;
+            int MchnMessageLengthSum = nmea_message_mchn_frequency_numericUpDown.Value > 0 ? MchnMessageLength : 0;
+            double MchnMessageLengthFreqSum = nmea_message_mchn_frequency_numericUpDown.Value > 0 ? (double)(MchnMessageLength / nmea_message_mchn_frequency_numericUpDown.Value): 0;
             mess_lengths.Add(MchnMessageLengthSum);
             mess_freq.Add(MchnMessageLengthFreqSum);
 
@@ -175,7 +175,7 @@ namespace galbetix
 
                     // The '*' or its two checksum characters have not arrived yet. The partial
                     // message stays in the buffer and is completed by later input.
-                    if (end_index <= 0 || buffer.Length < end_index + "*".Length + 2)
+                    if (end_index <= 0 || buffer.Length < end_index + nmea_data.ChecksumPrefix.Length + nmea_data.ChecksumLength)
                     {
                         //not end for this message
                         break;
@@ -183,13 +183,13 @@ namespace galbetix
                     // Example: "$GPGGA,...*4F" starting at index 10, with '*' at index 70, gives a
                     // substring of 70 + 1 + 2 - 10 = 63 characters that ends just after the
                     // checksum.
-                    string m = buffer.Substring(current_index, end_index + "*".Length + 2 - current_index);
+                    string m = buffer.Substring(current_index, end_index + nmea_data.ChecksumPrefix.Length + nmea_data.ChecksumLength - current_index);
 
                     ParseMessage(m);
 
                     // last_index marks the end of the last complete message. Only that prefix is
                     // removed below.
-                    current_index = last_index = end_index + "*".Length + 2;
+                    current_index = last_index = end_index + nmea_data.ChecksumPrefix.Length + nmea_data.ChecksumLength;
                 }
 
                 //remove parsed messages from buffer
@@ -438,16 +438,16 @@ namespace galbetix
         /// 1000. The same applies to the three handlers below.
         /// </summary>
         private void periodic_mode_run_time_numericUpDown_ValueChanged(object sender, EventArgs e)
-        { if (periodic_mode_run_time_numericUpDown.Value > 0 && periodic_mode_run_time_numericUpDown.Value < 1000) periodic_mode_run_time_numericUpDown.Value = 0; }
+        { if (periodic_mode_run_time_numericUpDown.Value > 0 && periodic_mode_run_time_numericUpDown.Value < MinNonZeroValidValue) periodic_mode_run_time_numericUpDown.Value = 0; }
 
         private void periodic_mode_sleep_time_numericUpDown_ValueChanged(object sender, EventArgs e)
-        { if (periodic_mode_sleep_time_numericUpDown.Value > 0 && periodic_mode_sleep_time_numericUpDown.Value < 1000) periodic_mode_sleep_time_numericUpDown.Value = 0; }
+        { if (periodic_mode_sleep_time_numericUpDown.Value > 0 && periodic_mode_sleep_time_numericUpDown.Value < MinNonZeroValidValue) periodic_mode_sleep_time_numericUpDown.Value = 0; }
 
         private void periodic_mode_second_run_time_numericUpDown_ValueChanged(object sender, EventArgs e)
-        { if (periodic_mode_second_run_time_numericUpDown.Value > 0 && periodic_mode_second_run_time_numericUpDown.Value < 1000) periodic_mode_second_run_time_numericUpDown.Value = 0; }
+        { if (periodic_mode_second_run_time_numericUpDown.Value > 0 && periodic_mode_second_run_time_numericUpDown.Value < MinNonZeroValidValue) periodic_mode_second_run_time_numericUpDown.Value = 0; }
 
         private void periodic_mode_second_sleep_time_numericUpDown_ValueChanged(object sender, EventArgs e)
-        { if (periodic_mode_second_sleep_time_numericUpDown.Value > 0 && periodic_mode_second_sleep_time_numericUpDown.Value < 1000) periodic_mode_second_sleep_time_numericUpDown.Value = 0; }
+        { if (periodic_mode_second_sleep_time_numericUpDown.Value > 0 && periodic_mode_second_sleep_time_numericUpDown.Value < MinNonZeroValidValue) periodic_mode_second_sleep_time_numericUpDown.Value = 0; }
 
         private void set_periodic_mode_button_Click(object sender, EventArgs e)
         {

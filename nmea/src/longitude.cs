@@ -70,7 +70,7 @@ namespace nmea
             }
             // The parsed value is unsigned, so the hemisphere sets the sign; 30.5 with W gives
             // -30.5.
-            Degree = (double)degree_value.Degree * hemisphere;
+            Degree = degree_value.Degree * hemisphere;
             direction = dir_val;
         }
 

@@ -30,12 +30,12 @@ namespace nmea
                     // The sentence must contain a '*' followed by two checksum characters,
                     // otherwise nothing is parsed.
                     int end_pos = data_str.IndexOf("*", prefix_pos);
-                    if (end_pos > 0 && (end_pos + "*".Length + 2) <= data_str.Length)
+                    if (end_pos > 0 && (end_pos + nmea_data.ChecksumPrefix.Length + nmea_data.ChecksumLength) <= data_str.Length)
                     {
                         // Cuts from '$' through the two checksum characters. For
                         // "xx$PMTK001,604,3*32\r\n" the result is "$PMTK001,604,3*32", and the
                         // trailing line break is dropped.
-                        String src_text = data_str.Substring(prefix_pos, end_pos + "*".Length + 2 - prefix_pos);
+                        String src_text = data_str.Substring(prefix_pos, end_pos + nmea_data.ChecksumPrefix.Length + nmea_data.ChecksumLength - prefix_pos);
 
                         if (!String.IsNullOrEmpty(src_text))
                         {

@@ -46,7 +46,7 @@ namespace nmea
                 int data_counter = 0;
                 // The loop bound is Length - DataOffset, so it runs once for each full group of
                 // four fields that the array was sized for.
-                for (int i = DataOffset; i <= data_fields.Length - DataOffset; i += 4)
+                for (int i = DataOffset; i <= data_fields.Length - DataOffset; i += FieldsNumber)
                 {
                         // A satellite field that is empty becomes -1, so it can be told apart from
                         // a real value of 0.

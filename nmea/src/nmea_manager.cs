@@ -23,7 +23,7 @@ namespace nmea
                 int starindex = data_str.IndexOf("*", startind);
                 // The '*' is followed by two hexadecimal checksum characters. The end index covers
                 // them so the substring contains the whole sentence.
-                int endindex = starindex + "*".Length + 2;
+                int endindex = starindex + nmea_data.ChecksumPrefix.Length + nmea_data.ChecksumLength;
 
                 if (starindex >= 0 && endindex <= data_str.Length)
                 {
@@ -34,9 +34,9 @@ namespace nmea
 
                     if (string.IsNullOrEmpty(message_str) == false)
                     {
-                        if (result == null && message_str.Contains("GGA"))
+                        if (result == null && message_str.Contains(nmea_data_gga.MessageName))
                             result = new nmea_data_gga(data_str);
-                        if (result == null && message_str.Contains("GLL"))
+                        if (result == null && message_str.Contains(nmea_data_gll.MessageName))
                             result = new nmea_data_gll(data_str);
                         if (result == null && message_str.Contains(nmea_data_gsa.MessageName))
                             result = new nmea_data_gsa(data_str);
@@ -49,13 +49,13 @@ namespace nmea
                             result = new nmea_data_rmc(data_str);
                         if (result == null && message_str.Contains(nmea_data_vtg.MessageName))
                             result = new nmea_data_vtg(data_str);
-                        if (result == null && message_str.Contains("GST"))
+                        if (result == null && message_str.Contains(nmea_data_gst.MessageName))
                             result = new nmea_data_gst(data_str);
-                        if (result == null && message_str.Contains("GBS"))
+                        if (result == null && message_str.Contains(nmea_data_gbs.MessageName))
                             result = new nmea_data_gbs(data_str);
-                        if (result == null && message_str.Contains("RLM"))
+                        if (result == null && message_str.Contains(nmea_data_rlm.MessageName))
                             result = new nmea_data_rlm(data_str);
-                        if (result == null && message_str.Contains("TXT"))
+                        if (result == null && message_str.Contains(nmea_data_txt.MessageName))
                             result = new nmea_data_txt(data_str);                        
                     }
                 }
