@@ -10,7 +10,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The main window's jobs against the receiver stand-in on a pty, through its own buttons.
+    /// The main window's features against the receiver stand-in on a pty, through its own buttons.
     /// </summary>
     public class main_form_live_tests
     {

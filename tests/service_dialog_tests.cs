@@ -11,7 +11,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The Service dialogs' jobs through the program's own classes, against the receiver stand-in
+    /// The Service dialogs' features through the program's own classes, against the receiver stand-in
     /// on a pty, and the error paths they rest on.
     /// </summary>
     public class service_dialog_tests

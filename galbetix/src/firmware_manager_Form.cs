@@ -235,7 +235,7 @@ namespace galbetix
 				firmwareBytes[0x12B] = nmea_gsv_period_order_byte;
 				firmwareBytes[0x128] = nmea_gga_period_order_byte;
 				firmwareBytes[0x138] = nmea_zda_period_order_byte;
-				firmwareBytes[0x153] = (byte)((true == high_gain_radioButton.Checked) ? 0x0C : 0x14);
+				firmwareBytes[0x153] = (byte)(high_gain_radioButton.Checked ? 0x0C : 0x14);
 				// FileMode.Create overwrites an existing file, which the save dialog has already
 				// let the user choose.
 				using(var fs = File.Open(firmware_saveFileDialog.FileName, FileMode.Create))

@@ -263,7 +263,6 @@ namespace galbetix
 				port.Close();
 			}
 			catch {}
-			// No finalizer is declared in the shown code.
 			GC.SuppressFinalize(this);
 		}
 

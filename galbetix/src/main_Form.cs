@@ -276,8 +276,7 @@ namespace galbetix
 		private System.Windows.Forms.Label average_snr_beidou_label;
 
 		/// <summary>
-		/// Expected sentence lengths, one per message type. None of them is read by the code shown
-		/// here.
+		/// Expected sentence lengths, one per message type, for the channel load estimate.
 		/// </summary>
 		const int GllMessageLength = 54;
 		const int RmcMessageLength = 73;
@@ -290,7 +289,8 @@ namespace galbetix
 		const int MchnMessageLength = 40;
 
 		/// <summary>
-		/// Flag for GSA data. Nothing shown here reads it or changes it from false.
+		/// True when the last NMEA message was a GSA sentence; the next other message publishes the
+		/// collected GSA run.
 		/// </summary>
 		bool	is_gsa = false;
 									
@@ -308,14 +308,12 @@ namespace galbetix
 		double max_snr_gb		= 0;
 
 		/// <summary>
-		/// Length of the travelled track. The code shown here does not reset it when a session
-		/// starts.
+		/// Length of the travelled track; ClearPathPart resets it when a session starts.
 		/// </summary>
 		double path_distance	= 0;
 
 		/// <summary>
-		/// Buffer for serial text received between reads. Nothing shown here clears it when a
-		/// session starts.
+		/// Buffer for serial text received between reads. Nothing clears it when a session starts.
 		/// </summary>
 		System.Text.StringBuilder			str_buffer = new System.Text.StringBuilder();
 		/// <summary>

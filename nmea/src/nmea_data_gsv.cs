@@ -37,10 +37,10 @@ namespace nmea
 
                 // Each satellite takes four fields after the four header fields. For example, 20
                 // fields give (20-4)/4 = 4 satellites.
-                int attelites_counter = (data_fields.Length - DataOffset) / FieldsNumber;
+                int sattelites_counter = (data_fields.Length - DataOffset) / FieldsNumber;
 
                 // init sattelite data
-                this.data = new sattelite_data[attelites_counter];
+                this.data = new sattelite_data[sattelites_counter];
 
                 // serialize data
                 int data_counter = 0;

@@ -74,17 +74,17 @@ namespace nmea
 
                 // Numbers outside the enum range are rejected rather than cast, so an unknown mode
                 // fails the whole sentence.
-                int ___OutMode = int.Parse(data_fields[4]);
-                if (!System.Enum.IsDefined(typeof(OutMode), ___OutMode)) throw new System.Exception();
-                out_mode = (OutMode)___OutMode;
+                int out_mode_val = int.Parse(data_fields[4]);
+                if (!System.Enum.IsDefined(typeof(OutMode), out_mode_val)) throw new System.Exception();
+                out_mode = (OutMode)out_mode_val;
 
-                int ___RefTime = int.Parse(data_fields[5]);
-                if (!System.Enum.IsDefined(typeof(RefTime), ___RefTime)) throw new System.Exception();
-                ref_time = (RefTime)___RefTime;
+                int ref_time_val = int.Parse(data_fields[5]);
+                if (!System.Enum.IsDefined(typeof(RefTime), ref_time_val)) throw new System.Exception();
+                ref_time = (RefTime)ref_time_val;
 
-                int ___RefConstelation = int.Parse(data_fields[6]);
-                if (!System.Enum.IsDefined(typeof(RefConstellation), ___RefConstelation)) throw new System.Exception();
-                ref_constellation = (RefConstellation)___RefConstelation;
+                int ref_constellation_val = int.Parse(data_fields[6]);
+                if (!System.Enum.IsDefined(typeof(RefConstellation), ref_constellation_val)) throw new System.Exception();
+                ref_constellation = (RefConstellation)ref_constellation_val;
 
                 // The receiver always sends a dot, so it is swapped for the current culture's
                 // separator before parsing; with a comma culture "0.1" becomes "0,1".
@@ -94,9 +94,9 @@ namespace nmea
                 glonass_delay_ns = double.Parse(data_fields[10].Replace(nmea_data.DecimalSeparator, System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
                 inverted_polarity = (data_fields[11] == "1");
 
-                int ___FixCond = int.Parse(data_fields[12]);
-                if (!System.Enum.IsDefined(typeof(FixCondition), ___FixCond)) throw new System.Exception();
-                fix_cond = (FixCondition)___FixCond;
+                int fix_cond_val = int.Parse(data_fields[12]);
+                if (!System.Enum.IsDefined(typeof(FixCondition), fix_cond_val)) throw new System.Exception();
+                fix_cond = (FixCondition)fix_cond_val;
 
                 // These integers are stored as sent, with no range check.
                 sat_th = int.Parse(data_fields[13]);

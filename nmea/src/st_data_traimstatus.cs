@@ -28,9 +28,9 @@ namespace nmea
             on_off = (data_fields[1] == "1");
 
             // Values other than zero, one or two throw instead of being cast.
-            int ___SolutionType = int.Parse(data_fields[2]);
-            if (!System.Enum.IsDefined(typeof(SolutionType), ___SolutionType)) throw new System.Exception();
-            traim_solution = (SolutionType)___SolutionType;
+            int solution_type_val = int.Parse(data_fields[2]);
+            if (!System.Enum.IsDefined(typeof(SolutionType), solution_type_val)) throw new System.Exception();
+            traim_solution = (SolutionType)solution_type_val;
 
             alarm = int.Parse(data_fields[3]);
             ave_error = int.Parse(data_fields[4]);

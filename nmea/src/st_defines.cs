@@ -302,9 +302,6 @@ namespace nmea
         public const uint FEW_SATS_POS_ESTIMATION_ENABLE = 0x00000004;
         public const uint STBIN_IN_OUT_ENABLE = 0x00000008;
         public const uint SMART_XTAL_MNG_ENABLE = 0x00000010;
-        /// <summary>
-        /// The meaning of this bit's set and clear states is not shown here.
-        /// </summary>
         public const uint NMEA_IN_OUT_INTERFACE_SELECT = 0x00000020;
         public const uint GALILEO_ENABLE = 0x00000040;
         public const uint GALILEO_USAGE_ENABLE = 0x00000080;
